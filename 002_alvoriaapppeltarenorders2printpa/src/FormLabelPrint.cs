@@ -100,7 +100,7 @@ namespace alvoria.app.peltaren.orders2printpack
 			});
 		}
 
-		private DataTable ProcessData(DataTable data)
+		internal DataTable ProcessData(DataTable data)
 		{
 			// Aggregace dat dat pro štítek na jeden záznam
 
@@ -235,26 +235,6 @@ namespace alvoria.app.peltaren.orders2printpack
 			this.lParCount.Text = $"Štítků/záznamů: {_data?.Rows.Count}";
 			this.lParCol.Text = "Štítků ve sloupci: " + AppSettings.Default.LabelPerCol;
 			this.lParRow.Text = "Štítků řádků na stránku: " + AppSettings.Default.LabelPerRow;
-		}
-		/// <summary>
-		/// Every exception becomes a message box showing its Message, so the texts thrown above are
-		/// what the user sees.
-		/// </summary>
-		private void BlockErrorHandled(Action block)
-		{
-			try
-			{
-				block();
-			}
-			catch (Exception e)
-			{
-				MessageBox.Show(this,
-					e.Message,
-					"Error",
-					buttons: MessageBoxButtons.OK,
-					icon: MessageBoxIcon.Error
-				);
-			}
 		}
 	}
 }

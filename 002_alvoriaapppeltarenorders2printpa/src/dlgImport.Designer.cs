@@ -177,7 +177,7 @@ namespace alvoria.app.peltaren.orders2printpack
             textBox3.ReadOnly = true;
             textBox3.Size = new Size(266, 250);
             textBox3.TabIndex = 14;
-            textBox3.Text = "Šablonu můžete použít níže uvedené značky.\r\nNapř.\r\n    http://localhost/image/cat/{prod_cat}/{prod_var}/{qty}.jpg\r\n\r\n    prod_cat\r\n    prod_name\r\n    prod_var_type\r\n    prod_var\r\n    prod_var_sub\r\n    qty";
+            textBox3.Text = "Šablonu můžete použít níže uvedené značky.\r\nNapř.\r\n    http://localhost/image/cat/{prod_cat}/{prod_var}/{qty}.jpg\r\n\r\n    prod_cat\r\n    prod_name\r\n    prod_var_type\r\n    prod_var\r\n    prod_var_sub\r\n    qty\r\n    upload_date (yyyy/MM)";
             // 
             // dlgImport
             // 

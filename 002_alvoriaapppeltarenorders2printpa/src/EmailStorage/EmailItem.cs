@@ -2,13 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.IO.Abstractions;
+using alvoria.app.peltaren.orders2printpack.ProductStorage;
 
 namespace alvoria.app.peltaren.orders2printpack.EmailStorage;
 
 /// <summary>
 /// Wraps one email's metadata and its folder of JPG files under a base path.
 /// </summary>
-public class EmailItem
+public class EmailItem : IIdentifierGetter
 {
     private readonly MetadataItem _metadata;
     private readonly string _basePath;
@@ -22,6 +23,8 @@ public class EmailItem
     }
 
     public MetadataItem Metadata => _metadata;
+
+    public string GetIdentifier() => _metadata.EmailAddress;
 
     public string DirectoryPath => _fileSystem.Path.Combine(_basePath, _metadata.DirectoryName);
 

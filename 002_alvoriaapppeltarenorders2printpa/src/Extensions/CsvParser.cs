@@ -242,7 +242,7 @@ namespace alvoria.app.peltaren.orders2printpack.Extensions{
     /// DataTable and dictionary helpers over an IFileSystem, quoting only when needed on output.
     /// </summary>
     public static class CsvUtils{
-        public static DataTable CsvToDataTable(IFileSystem fs, string csvFile, string delimiter = ",", bool hasHeaderRow = true)
+        public static DataTable CsvToDataTable(this IFileSystem fs, string csvFile, string delimiter = ",", bool hasHeaderRow = true)
         {
             if (!fs.File.Exists(csvFile))
             {

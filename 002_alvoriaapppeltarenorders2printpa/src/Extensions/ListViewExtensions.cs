@@ -30,9 +30,9 @@ public static class ListViewExtensions{
 
         listView.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);
 
-        // Each call attaches another ColumnClick handler, so binding the same list twice toggles
-        // order twice per click.
-        if (enableSorting) EnableSorting(listView);
+        // The ColumnClick handler is attached on the first binding only, so a rebound list still
+        // toggles its order once per click.
+        if (enableSorting && listView.ListViewItemSorter is not ListViewItemComparer) EnableSorting(listView);
 
         listView.EndUpdate();
     }

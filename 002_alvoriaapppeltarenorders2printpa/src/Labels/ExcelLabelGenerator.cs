@@ -106,11 +106,11 @@ public class ExcelLabelGenerator
                 Footer = 0.3
             };
 
-            // Both elements are appended after SheetData, and pageMargins follows pageSetup here.
-            // Element order inside a worksheet is fixed by the schema, so moving these calls
-            // changes whether the file opens.
-            worksheetPart.Worksheet.AppendChild(pageSetup);
+            // Both elements are appended after SheetData, pageMargins before pageSetup as the
+            // schema orders them. Element order inside a worksheet is fixed by the schema, so
+            // moving these calls changes whether the file opens.
             worksheetPart.Worksheet.AppendChild(pageMargins);
+            worksheetPart.Worksheet.AppendChild(pageSetup);
 
             // Create a columns element and add column definitions
             var columns = new Columns();

@@ -1,6 +1,6 @@
 namespace alvoria.app.peltaren.orders2printpack
 {
-    partial class Design
+    partial class FormProductEdit
     {
         /// <summary>
         /// Required designer variable.
@@ -28,6 +28,15 @@ namespace alvoria.app.peltaren.orders2printpack
         private System.Windows.Forms.ComboBox cbdetCategories;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.TextBox tbdetUri;
+        private System.Windows.Forms.ListView lvProducts;
+        private System.Windows.Forms.ColumnHeader colId;
+        private System.Windows.Forms.ColumnHeader colName;
+        private System.Windows.Forms.Button butImport;
+        private System.Windows.Forms.Button butOpen;
+        private System.Windows.Forms.Button butSave;
+        private System.Windows.Forms.Button butClose;
+        private System.Windows.Forms.OpenFileDialog dlgOpenCsv;
+        private System.Windows.Forms.SaveFileDialog dlgSaveCsv;
 
         /// <summary>
         /// Clean up any resources being used.
@@ -71,6 +80,15 @@ namespace alvoria.app.peltaren.orders2printpack
             this.cbdetCategories = new System.Windows.Forms.ComboBox();
             this.label10 = new System.Windows.Forms.Label();
             this.tbdetUri = new System.Windows.Forms.TextBox();
+            this.lvProducts = new System.Windows.Forms.ListView();
+            this.colId = new System.Windows.Forms.ColumnHeader();
+            this.colName = new System.Windows.Forms.ColumnHeader();
+            this.butImport = new System.Windows.Forms.Button();
+            this.butOpen = new System.Windows.Forms.Button();
+            this.butSave = new System.Windows.Forms.Button();
+            this.butClose = new System.Windows.Forms.Button();
+            this.dlgOpenCsv = new System.Windows.Forms.OpenFileDialog();
+            this.dlgSaveCsv = new System.Windows.Forms.SaveFileDialog();
             detProduct.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)tbdetPrice).BeginInit();
             SuspendLayout();
@@ -135,6 +153,7 @@ namespace alvoria.app.peltaren.orders2printpack
             tbdetName.Name = "tbdetName";
             tbdetName.Size = new System.Drawing.Size(203, 23);
             tbdetName.TabIndex = 3;
+            tbdetName.TextChanged += detail_Changed;
             // 
             // label3
             // 
@@ -151,6 +170,7 @@ namespace alvoria.app.peltaren.orders2printpack
             tbdetSku.Name = "tbdetSku";
             tbdetSku.Size = new System.Drawing.Size(203, 23);
             tbdetSku.TabIndex = 5;
+            tbdetSku.TextChanged += detail_Changed;
             // 
             // label4
             // 
@@ -167,6 +187,7 @@ namespace alvoria.app.peltaren.orders2printpack
             tbdetShortDescription.Name = "tbdetShortDescription";
             tbdetShortDescription.Size = new System.Drawing.Size(203, 23);
             tbdetShortDescription.TabIndex = 7;
+            tbdetShortDescription.TextChanged += detail_Changed;
             // 
             // label5
             // 
@@ -184,6 +205,7 @@ namespace alvoria.app.peltaren.orders2printpack
             tbdetDescription.Name = "tbdetDescription";
             tbdetDescription.Size = new System.Drawing.Size(203, 91);
             tbdetDescription.TabIndex = 9;
+            tbdetDescription.TextChanged += detail_Changed;
             // 
             // label6
             // 
@@ -201,6 +223,7 @@ namespace alvoria.app.peltaren.orders2printpack
             cbdetVariants.Name = "cbdetVariants";
             cbdetVariants.Size = new System.Drawing.Size(203, 23);
             cbdetVariants.TabIndex = 11;
+            cbdetVariants.TextChanged += detail_Changed;
             // 
             // label7
             // 
@@ -218,6 +241,7 @@ namespace alvoria.app.peltaren.orders2printpack
             tbdetParent.Name = "tbdetParent";
             tbdetParent.Size = new System.Drawing.Size(203, 23);
             tbdetParent.TabIndex = 13;
+            tbdetParent.TextChanged += detail_Changed;
             // 
             // label8
             // 
@@ -233,10 +257,12 @@ namespace alvoria.app.peltaren.orders2printpack
             tbdetPrice.DecimalPlaces = 2;
             detProduct.SetFlowBreak(tbdetPrice, true);
             tbdetPrice.Location = new System.Drawing.Point(3, 394);
+            tbdetPrice.Maximum = new decimal(new int[] { 10000000, 0, 0, 0 });
             tbdetPrice.Name = "tbdetPrice";
             tbdetPrice.Size = new System.Drawing.Size(203, 23);
             tbdetPrice.TabIndex = 16;
             tbdetPrice.ThousandsSeparator = true;
+            tbdetPrice.ValueChanged += detail_Changed;
             // 
             // label9
             // 
@@ -254,6 +280,7 @@ namespace alvoria.app.peltaren.orders2printpack
             cbdetCategories.Name = "cbdetCategories";
             cbdetCategories.Size = new System.Drawing.Size(203, 23);
             cbdetCategories.TabIndex = 18;
+            cbdetCategories.TextChanged += detail_Changed;
             // 
             // label10
             // 
@@ -270,15 +297,96 @@ namespace alvoria.app.peltaren.orders2printpack
             tbdetUri.Name = "tbdetUri";
             tbdetUri.Size = new System.Drawing.Size(203, 23);
             tbdetUri.TabIndex = 20;
+            tbdetUri.TextChanged += detail_Changed;
             // 
-            // Design
+            // lvProducts
+            // 
+            lvProducts.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { colId, colName });
+            lvProducts.FullRowSelect = true;
+            lvProducts.HideSelection = false;
+            lvProducts.Location = new System.Drawing.Point(6, 6);
+            lvProducts.MultiSelect = false;
+            lvProducts.Name = "lvProducts";
+            lvProducts.Size = new System.Drawing.Size(151, 438);
+            lvProducts.TabIndex = 0;
+            lvProducts.UseCompatibleStateImageBehavior = false;
+            lvProducts.View = System.Windows.Forms.View.Details;
+            lvProducts.SelectedIndexChanged += lvProducts_SelectedIndexChanged;
+            // 
+            // colId
+            // 
+            colId.Tag = "Id";
+            colId.Text = "Id";
+            // 
+            // colName
+            // 
+            colName.Tag = "Name";
+            colName.Text = "Jméno";
+            // 
+            // butImport
+            // 
+            butImport.Location = new System.Drawing.Point(643, 6);
+            butImport.Name = "butImport";
+            butImport.Size = new System.Drawing.Size(145, 29);
+            butImport.TabIndex = 3;
+            butImport.Text = "Import";
+            butImport.UseVisualStyleBackColor = true;
+            butImport.Click += butImport_Click;
+            // 
+            // butOpen
+            // 
+            butOpen.Location = new System.Drawing.Point(643, 41);
+            butOpen.Name = "butOpen";
+            butOpen.Size = new System.Drawing.Size(145, 29);
+            butOpen.TabIndex = 4;
+            butOpen.Text = "Otevřít";
+            butOpen.UseVisualStyleBackColor = true;
+            butOpen.Click += butOpen_Click;
+            // 
+            // butSave
+            // 
+            butSave.Location = new System.Drawing.Point(643, 76);
+            butSave.Name = "butSave";
+            butSave.Size = new System.Drawing.Size(145, 29);
+            butSave.TabIndex = 5;
+            butSave.Text = "Uložit";
+            butSave.UseVisualStyleBackColor = true;
+            butSave.Click += butSave_Click;
+            // 
+            // butClose
+            // 
+            butClose.Location = new System.Drawing.Point(643, 415);
+            butClose.Name = "butClose";
+            butClose.Size = new System.Drawing.Size(145, 29);
+            butClose.TabIndex = 6;
+            butClose.Text = "Zavřít";
+            butClose.UseVisualStyleBackColor = true;
+            butClose.Click += butClose_Click;
+            // 
+            // dlgOpenCsv
+            // 
+            dlgOpenCsv.Filter = "CSV files|*.csv";
+            dlgOpenCsv.Title = "Otevři CSV soubor produktů";
+            // 
+            // dlgSaveCsv
+            // 
+            dlgSaveCsv.DefaultExt = "csv";
+            dlgSaveCsv.Filter = "CSV files|*.csv";
+            dlgSaveCsv.Title = "Ulož CSV soubor produktů";
+            // 
+            // FormProductEdit
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             ClientSize = new System.Drawing.Size(800, 450);
+            Controls.Add(butClose);
+            Controls.Add(butSave);
+            Controls.Add(butOpen);
+            Controls.Add(butImport);
+            Controls.Add(lvProducts);
             Controls.Add(detProduct);
-            Name = "Design";
-            Text = "Design";
+            Name = "FormProductEdit";
+            Text = "Příprava Produktů";
             detProduct.ResumeLayout(false);
             detProduct.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)tbdetPrice).EndInit();

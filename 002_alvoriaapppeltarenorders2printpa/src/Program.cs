@@ -1,0 +1,15 @@
+namespace alvoria.app.peltaren.orders2printpack
+{
+	using System;
+
+	internal static class Program
+	{
+		[STAThread]
+		private static void Main()
+		{
+			Application.EnableVisualStyles();
+			Application.SetCompatibleTextRenderingDefault(false);
+			Application.Run(new FormLauncher());
+		}
+	}
+}
