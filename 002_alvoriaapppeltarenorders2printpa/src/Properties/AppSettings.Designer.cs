@@ -17,6 +17,16 @@ namespace alvoria.app.peltaren.orders2printpack.Properties {
             }
         }
 
+        /// <summary>
+        /// Mono writes a setting that was never read as empty, so every setting is read before saving.
+        /// </summary>
+        public override void Save() {
+            foreach (global::System.Configuration.SettingsProperty property in this.Properties) {
+                _ = this[property.Name];
+            }
+            base.Save();
+        }
+
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute(";")]
         public string CSVDelimiter {
