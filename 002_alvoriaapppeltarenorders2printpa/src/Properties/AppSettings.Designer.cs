@@ -18,11 +18,12 @@ namespace alvoria.app.peltaren.orders2printpack.Properties {
         }
 
         /// <summary>
-        /// Mono writes a setting that was never read as empty, so every setting is read before saving.
+        /// Mono writes a setting that still holds its default as empty, so every setting is given its
+        /// own value before saving.
         /// </summary>
         public override void Save() {
             foreach (global::System.Configuration.SettingsProperty property in this.Properties) {
-                _ = this[property.Name];
+                this[property.Name] = this[property.Name];
             }
             base.Save();
         }
