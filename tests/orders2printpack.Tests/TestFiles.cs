@@ -1,3 +1,8 @@
+using Xunit;
+
+// The settings tests write the test host's user.config, which the other tests read.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace orders2printpack.Tests;
 
 internal static class TestFiles
