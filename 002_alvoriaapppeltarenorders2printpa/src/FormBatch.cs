@@ -56,20 +56,12 @@ namespace alvoria.app.peltaren.orders2printpack
 		{
 			this.BlockErrorHandled(() =>
 			{
-				if (string.IsNullOrEmpty(this.tbCsvPath.Text))
-				{
-					throw new Exception("Vstupní CSV soubor objednávek musí být vybrán.");
-				}
-				if (string.IsNullOrEmpty(this.tbSourceDir.Text))
-				{
-					throw new Exception("Zdrojový adresář musí být vybrán.");
-				}
+				_batch.Load(this.tbCsvPath.Text, this.tbSourceDir.Text);
 				if (string.IsNullOrEmpty(this.tbOutputDir.Text))
 				{
 					throw new Exception("Výstupní adresář musí být vybrán.");
 				}
 
-				_batch.Load(this.tbCsvPath.Text, this.tbSourceDir.Text);
 				var (copied, missing) = _batch.Generate(this.tbOutputDir.Text);
 				this.BindLines();
 

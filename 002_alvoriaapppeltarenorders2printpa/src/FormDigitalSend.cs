@@ -56,15 +56,6 @@ namespace alvoria.app.peltaren.orders2printpack
 		{
 			this.BlockErrorHandled(() =>
 			{
-				if (string.IsNullOrEmpty(this.tbCsvPath.Text))
-				{
-					throw new Exception("Vstupní CSV soubor objednávek musí být vybrán.");
-				}
-				if (string.IsNullOrEmpty(this.tbSourceDir.Text))
-				{
-					throw new Exception("Zdrojový adresář musí být vybrán.");
-				}
-
 				OrderBatch batch = new(_fs, AppSettings.Default);
 				batch.Load(this.tbCsvPath.Text, this.tbSourceDir.Text);
 				var (copied, missing) = this.Processor.Prepare(batch.DigitalLines, this.tbSubject.Text, this.tbBody.Text);

@@ -102,8 +102,8 @@ public class EmailProcessor
     }
 
     /// <summary>
-    /// Sends each item in ReadyForProcess that Validate accepts; returns the messages of the items
-    /// skipped. A failure leaves its item Failed with the message; metadata.json follows each state.
+    /// Sends each item in ReadyForProcess that Validate accepts (so IsReadyForProcessing holds);
+    /// returns the messages of the items skipped. A failure leaves its item Failed with the message; metadata.json follows each state.
     /// </summary>
     public List<string> Send(EmailProcessorConfiguration configuration, int chunkSize)
     {
@@ -112,7 +112,7 @@ public class EmailProcessor
         foreach (var item in Items.Where(i => i.Metadata.State == EmailStateEnum.ReadyForProcess))
         {
             var (isValid, errors) = item.Validate();
-            if (!isValid || !item.IsReadyForProcessing)
+            if (!isValid)
             {
                 skipped.Add($"{item.Metadata.EmailAddress}: {string.Join(", ", errors)}");
                 continue;

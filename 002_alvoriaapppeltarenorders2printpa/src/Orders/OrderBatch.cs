@@ -37,6 +37,11 @@ public class OrderBatch
 
     public void Load(string ordersCsv, string sourceDir)
     {
+        if (string.IsNullOrEmpty(ordersCsv))
+            throw new Exception("Vstupní CSV soubor objednávek musí být vybrán.");
+        if (string.IsNullOrEmpty(sourceDir))
+            throw new Exception("Zdrojový adresář musí být vybrán.");
+
         var table = _fs.CsvToDataTable(ordersCsv, _settings.CSVDelimiter, true);
 
         string Column(string name) => table.Columns.Contains(name)
