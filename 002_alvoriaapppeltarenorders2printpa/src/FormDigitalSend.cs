@@ -77,11 +77,12 @@ namespace alvoria.app.peltaren.orders2printpack
 				var processor = this.Processor;
 				var configuration = EmailProcessor.LoadConfiguration(_fs, FileUtils.GetConfigPath(_fs), AppSettings.Default);
 
+				string messages;
 				this.Cursor = Cursors.WaitCursor;
 				try
 				{
 					var skipped = processor.Send(configuration, AppSettings.Default.TSSChunkSizeBytes);
-					this.tbMessages.Text = string.Join(Environment.NewLine, skipped.Concat(processor.Items
+					messages = string.Join(Environment.NewLine, skipped.Concat(processor.Items
 						.Where(i => i.Metadata.State == EmailStateEnum.Failed)
 						.Select(i => $"{i.Metadata.EmailAddress}: {i.Metadata.Error}")));
 				}
@@ -90,6 +91,8 @@ namespace alvoria.app.peltaren.orders2printpack
 					this.Cursor = Cursors.Default;
 					this.BindItems();
 				}
+				// Set after BindItems, whose restored selection shows that row's details instead.
+				this.tbMessages.Text = messages;
 			});
 		}
 

@@ -75,14 +75,13 @@ namespace alvoria.app.peltaren.orders2printpack
 					throw new Exception($"Vstupní CSV soubor '{_csvPath}' musí být otevřen.");
 				}
 
-				// From here _data holds one row per label, and RefreshParameters shows that count.
-				_data = this.ProcessData(_data);
+				DataTable labels = this.ProcessData(_data);
 
 				ExcelLabelGenerator generator = new(AppSettings.Default.LabelTemplate.Replace("{cr}", "\n"));
 
 				// Sheet settings are parsed with the current culture, so width and height use its
 				// decimal separator.
-				if (generator.GenerateLabels(_data, _xlsPath,
+				if (generator.GenerateLabels(labels, _xlsPath,
 					int.Parse(AppSettings.Default.LabelPerRow),
 					int.Parse(AppSettings.Default.LabelPerCol),
 					double.Parse(AppSettings.Default.LabelWidth),

@@ -328,7 +328,7 @@ namespace alvoria.app.peltaren.orders2printpack
             // dlgEditCfg
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
-            AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             ClientSize = new System.Drawing.Size(509, 627);
             ControlBox = false;
             Controls.Add(tbTssUrl);

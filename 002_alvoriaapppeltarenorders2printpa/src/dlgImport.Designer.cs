@@ -182,7 +182,7 @@ namespace alvoria.app.peltaren.orders2printpack
             // dlgImport
             // 
             AutoScaleDimensions = new SizeF(7F, 15F);
-            AutoScaleMode = AutoScaleMode.Font;
+            AutoScaleMode = AutoScaleMode.None;
             ClientSize = new Size(656, 343);
             Controls.Add(textBox3);
             Controls.Add(label6);

@@ -178,7 +178,7 @@ namespace alvoria.app.peltaren.orders2printpack
             // dlgLabelSettings
             // 
             AutoScaleDimensions = new SizeF(7F, 15F);
-            AutoScaleMode = AutoScaleMode.Font;
+            AutoScaleMode = AutoScaleMode.None;
             ClientSize = new Size(491, 210);
             Controls.Add(tbLWidth);
             Controls.Add(label6);

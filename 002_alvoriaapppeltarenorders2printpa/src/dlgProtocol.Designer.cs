@@ -129,7 +129,7 @@ namespace alvoria.app.peltaren.orders2printpack
             // dlgProtocol
             // 
             AutoScaleDimensions = new SizeF(8F, 20F);
-            AutoScaleMode = AutoScaleMode.Font;
+            AutoScaleMode = AutoScaleMode.None;
             ClientSize = new Size(606, 327);
             Controls.Add(dtExternaOrderDate);
             Controls.Add(butOpenProt);

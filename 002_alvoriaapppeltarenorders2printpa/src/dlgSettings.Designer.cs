@@ -130,7 +130,7 @@ namespace alvoria.app.peltaren.orders2printpack
             // dlgSettings
             // 
             AutoScaleDimensions = new SizeF(8F, 20F);
-            AutoScaleMode = AutoScaleMode.Font;
+            AutoScaleMode = AutoScaleMode.None;
             ClientSize = new Size(581, 326);
             ControlBox = false;
             Controls.Add(chbCleanupDir);

@@ -37,12 +37,13 @@ public class ProductCatalogTests
 
         b.Price = 12.5;
         b.Parent = "1";
+        b.Description += Environment.NewLine + "druhý \"řádek\"";
         var csv = Path.Combine(dir, "products.csv");
         catalog.Save(csv, ";");
         var opened = new ProductCatalog(new FileSystem());
         opened.Open(csv, ";");
 
-        Assert.Contains(";\"12.5\";", File.ReadAllLines(csv)[3]);
+        Assert.Contains(";\"12.5\";", File.ReadAllText(csv));
         Assert.Equal(
             catalog.Products.Select(p => (p.Id, p.Parent, p.Name, p.Sku, p.ShortDescription, p.Description, p.Variants, p.Price, p.Categories, p.Uri)),
             opened.Products.Select(p => (p.Id, p.Parent, p.Name, p.Sku, p.ShortDescription, p.Description, p.Variants, p.Price, p.Categories, p.Uri)));

@@ -50,6 +50,10 @@ namespace alvoria.app.peltaren.orders2printpack.Extensions{
 
             while (!reader.EndOfStream){
                 var line = reader.ReadLine();
+                // While a quote is still open, the next line belongs to the same record, so a
+                // quoted field reads back with its line breaks.
+                while (line.Count(c => c == '\"') % 2 == 1 && !reader.EndOfStream)
+                    line += Environment.NewLine + reader.ReadLine();
                 var values = ParseCsvLine(line, delimiter);
 
                 // ParseCsvLine returns null for an empty line, so blank lines are skipped instead
@@ -118,8 +122,8 @@ namespace alvoria.app.peltaren.orders2printpack.Extensions{
         }
 
         /// <summary>
-        /// Splits one line on a delimiter of any length, honouring quoted fields and doubled quotes
-        /// inside them; quoted text never spans lines because input arrives one line at a time.
+        /// Splits one record on a delimiter of any length, honouring quoted fields and doubled quotes
+        /// inside them; Parse hands in a record whose quoted field spans lines already joined.
         /// </summary>
         private static string[]? ParseCsvLine(string? line, string delimiter){
             if (string.IsNullOrEmpty(line))
