@@ -216,7 +216,7 @@ namespace alvoria.app.peltaren.orders2printpack
 
 		private void butConfig_Click(object sender, EventArgs e)
 		{
-			dlgLabelSettings dlg = new();
+			using dlgLabelSettings dlg = new();
 			if (dlg.ShowDialog(this) == DialogResult.OK)
 			{
 				this.RefreshParameters();

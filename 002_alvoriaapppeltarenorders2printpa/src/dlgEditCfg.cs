@@ -14,6 +14,22 @@ namespace alvoria.app.peltaren.orders2printpack
 
         private void butOk_Click(object sender, EventArgs e)
         {
+            // Only absolute URIs pass, so a bare host name without a scheme is rejected. On a
+            // failed check the dialog stays open and no setting is changed.
+            if (!Uri.TryCreate(tbTssUrl.Text, UriKind.Absolute, out _) || string.IsNullOrWhiteSpace(tbTssUrl.Text))
+            {
+                MessageBox.Show("Vložte prosím validní TSS URL (https://www.some.com).", "Nevalidní vstup", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            // Zero, negatives, non-digits, thousands separators and values above int.MaxValue are
+            // all rejected here.
+            if (!int.TryParse(tbTssChunkSize.Text, out int chunkSize) || chunkSize <= 0)
+            {
+                MessageBox.Show("Vložte prosím kladné celé číslo pro velikost bloku dat pro TSS Chunk Size.", "Nevalidní vstup", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             AppSettings.Default.PredefinedVariants = tbVariants.Text;
             AppSettings.Default.PredefinedCategories = tbCategories.Text;
             AppSettings.Default.MapColOrderNo = tbOrderNo.Text;
@@ -26,25 +42,7 @@ namespace alvoria.app.peltaren.orders2printpack
             AppSettings.Default.MapColEmail = tbEmail.Text;
             AppSettings.Default.FormatDigitalContains = tbFormatDigital.Text;
             AppSettings.Default.TSSApiKey = tbTssApiKey.Text;
-
-            // Only absolute URIs pass, so a bare host name without a scheme is rejected. On a
-            // failed check the dialog stays open and nothing is saved.
-            if (!Uri.TryCreate(tbTssUrl.Text, UriKind.Absolute, out _) || string.IsNullOrWhiteSpace(tbTssUrl.Text))
-            {
-                MessageBox.Show("Vložte prosím validní TSS URL (https://www.some.com).", "Nevalidní vstup", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
-            }
-
             AppSettings.Default.TSSUri = tbTssUrl.Text;
-            
-            // Zero, negatives, non-digits, thousands separators and values above int.MaxValue are
-            // all rejected here.
-            if (!int.TryParse(tbTssChunkSize.Text, out int chunkSize) || chunkSize <= 0)
-            {
-                MessageBox.Show("Vložte prosím kladné celé číslo pro velikost bloku dat pro TSS Chunk Size.", "Nevalidní vstup", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
-            }
-
             AppSettings.Default.TSSChunkSizeBytes = chunkSize;
 
             // Settings are persisted only after both checks pass.

@@ -25,6 +25,7 @@ public class FoundationCoreTests
         Assert.True(new FileSearchComparer(["*"], []).Match(""));
         Assert.True(new FileSearchComparer(["a*c"], []).Match("abbc"));
         Assert.False(new FileSearchComparer(["a*c"], []).Match("abbd"));
+        Assert.True(new FileSearchComparer(["*raw*.jpg"], []).Match("raw.jpg"));
         Assert.False(new FileSearchComparer([], []).Match("photo.jpg"));
         Assert.False(new FileSearchComparer(["*"], ["*"]).Match("photo.jpg"));
     }

@@ -1,5 +1,6 @@
 using System.Data;
 using System.IO.Abstractions;
+using System.IO.Abstractions.TestingHelpers;
 using alvoria.app.peltaren.orders2printpack;
 using alvoria.app.peltaren.orders2printpack.Extensions;
 using alvoria.app.peltaren.orders2printpack.Labels;
@@ -23,7 +24,7 @@ public class LabelPrintTests
             "1001;anna@example.com;Portréty;10x15;2",
             "1001;anna@example.com;Portréty;13x18;1",
             "1001;anna@example.com;Krajiny;10x15;1",
-            "1002;petr@example.com;Portréty;20x30;4");
+            "1002;petr_novak_2@example.com;Portréty;20x30;4");
         var xlsx = Path.Combine(dir, "labels.xlsx");
 
         // As FormLabelPrint joins it: open the CSV, process it, generate with the settings.
@@ -45,7 +46,7 @@ public class LabelPrintTests
         Assert.Equal(["A1", "B1", "A2"], cells.Keys);
         Assert.Equal("1001\nanna@example.com\nKrajiny\n10x15: 1 ks\n", cells["A1"]);
         Assert.Equal("1001\nanna@example.com\nPortréty\n10x15: 3 ks\n13x18: 1 ks\n", cells["B1"]);
-        Assert.Equal("1002\npetr@example.com\nPortréty\n20x30: 4 ks\n", cells["A2"]);
+        Assert.Equal("1002\npetr_novak_2@example.com\nPortréty\n20x30: 4 ks\n", cells["A2"]);
         Assert.True(worksheet.Descendants<Cell>().First().Descendants<Bold>().Any());
     }
 
@@ -89,6 +90,10 @@ public class LabelPrintTests
         Assert.Equal("Column3", noHeader.Columns[2].ColumnName);
         Assert.Equal(3, noHeader.Rows.Count);
         Assert.Throws<FileNotFoundException>(() => new FileSystem().CsvToDataTable(Path.Combine(dir, "none.csv")));
+
+        var mock = new MockFileSystem();
+        mock.AddFile("/a.csv", new MockFileData("a,b\n1,2"));
+        Assert.Equal("2", CsvUtils.CsvToDictionaryList(mock, "/a.csv").Single()["b"]);
     }
 
     private class Row
@@ -101,14 +106,17 @@ public class LabelPrintTests
 
         [CsvColumn("fixed", Index = 0)]
         public string First { get; set; } = string.Empty;
+
+        [CsvColumn("day")]
+        public DayOfWeek? Day { get; set; }
     }
 
     [Fact]
     public void CsvParser_MapsColumnsByHeaderAndIndex()
     {
         var csv = TestFiles.Write(TestFiles.NewDir(), "rows.csv",
-            "id,count,name",
-            "a,2,\"x, y\"",
+            "id,count,name,day",
+            "a,2,\"x, y\",Monday",
             "b,notanumber",
             "",
             "c");
@@ -116,7 +124,7 @@ public class LabelPrintTests
         var rows = CsvParser.Parse<Row>(csv).ToList();
 
         Assert.Equal(3, rows.Count);
-        Assert.Equal(("a", 2, "x, y"), (rows[0].First, rows[0].Count, rows[0].Name));
+        Assert.Equal(("a", 2, "x, y", DayOfWeek.Monday), (rows[0].First, rows[0].Count, rows[0].Name, rows[0].Day));
         Assert.Equal(("b", 0, "default"), (rows[1].First, rows[1].Count, rows[1].Name));
         Assert.Equal("c", rows[2].First);
     }

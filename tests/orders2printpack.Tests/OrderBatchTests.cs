@@ -66,6 +66,13 @@ public class OrderBatchTests
         Assert.Equal(2, rows.Rows.Count);
         Assert.Equal(["1001", "anna@example.com", "Portréty", "Anna", "10x15", "2", "1001_10x15_2x_IMG_1.jpg", "EXT-7", "2026-12-01"],
             rows.Rows[0].ItemArray.Select(v => v!.ToString()));
+
+        // As FormBatch lists the lines: values stay under their columns when the columns are reordered.
+        using var list = new System.Windows.Forms.ListView();
+        list.Columns.AddRange([new() { Tag = "OrderNo" }, new() { Tag = "Qty" }]);
+        list.Columns[1].DisplayIndex = 0;
+        list.BindData(batch.PrintLines);
+        Assert.Equal(["1001", "2"], list.Items[0].SubItems.Cast<System.Windows.Forms.ListViewItem.ListViewSubItem>().Select(s => s.Text));
     }
 
     [Fact]

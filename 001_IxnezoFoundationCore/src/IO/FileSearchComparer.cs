@@ -80,12 +80,7 @@ namespace Ixnezo.Foundation.Core.IO
                 }
                 if (fileCharIdx < fileContentAsChars.Length && pattern[i] == fileContentAsChars[fileCharIdx])
                 {
-                    // Keeps the path position at least equal to the pattern position, so a literal
-                    // prefix is compared index by index.
-                    if (fileCharIdx < i)
-                        fileCharIdx = i;
-                    else
-                        fileCharIdx++;
+                    fileCharIdx++;
                     continue;
                 }
                 else if (pattern[i] != '*') return false;

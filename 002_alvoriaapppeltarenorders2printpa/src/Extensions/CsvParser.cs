@@ -187,21 +187,23 @@ namespace alvoria.app.peltaren.orders2printpack.Extensions{
             // unchanged, so one bad cell does not stop the row.
             try{
                 object convertedValue;
+                // A nullable property converts as its underlying type.
+                var type = Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType;
 
-                if (prop.PropertyType == typeof(string)){
+                if (type == typeof(string)){
                     convertedValue = value;
-                } else if (prop.PropertyType == typeof(int)){
+                } else if (type == typeof(int)){
                     convertedValue = int.Parse(value);
-                } else if (prop.PropertyType == typeof(double)){
+                } else if (type == typeof(double)){
                     // Only double uses the invariant culture; int, DateTime and bool parse with
                     // the current culture.
                     convertedValue = double.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
-                } else if (prop.PropertyType == typeof(DateTime)){
+                } else if (type == typeof(DateTime)){
                     convertedValue = DateTime.Parse(value);
-                } else if (prop.PropertyType == typeof(bool)){
+                } else if (type == typeof(bool)){
                     convertedValue = bool.Parse(value);
                 } else{
-                    convertedValue = Convert.ChangeType(value, prop.PropertyType);
+                    convertedValue = type.IsEnum ? Enum.Parse(type, value) : Convert.ChangeType(value, type);
                 }
 
                 prop.SetValue(obj, convertedValue);
@@ -275,7 +277,10 @@ namespace alvoria.app.peltaren.orders2printpack.Extensions{
 
                 while (!sr.EndOfStream)
                 {
-                    var data = ParseCsvLine(sr.ReadLine(), delimiter);
+                    var line = sr.ReadLine();
+                    while (line.Count(c => c == '\"') % 2 == 1 && !sr.EndOfStream)
+                        line += Environment.NewLine + sr.ReadLine();
+                    var data = ParseCsvLine(line, delimiter);
 
                     if (data == null)
                         continue;
@@ -392,9 +397,7 @@ namespace alvoria.app.peltaren.orders2printpack.Extensions{
 
             var result = new List<Dictionary<string, string>>();
 
-            // This opens the file from the real disk rather than through fs, though the existence
-            // check above uses fs.
-            using (var sr = new StreamReader(csvFile))
+            using (var sr = fs.File.OpenText(csvFile))
             {
                 var columns = ParseCsvLine(sr.ReadLine(), delimiter);
 
@@ -403,7 +406,10 @@ namespace alvoria.app.peltaren.orders2printpack.Extensions{
 
                 while (!sr.EndOfStream)
                 {
-                    var data = ParseCsvLine(sr.ReadLine(), delimiter);
+                    var line = sr.ReadLine();
+                    while (line.Count(c => c == '\"') % 2 == 1 && !sr.EndOfStream)
+                        line += Environment.NewLine + sr.ReadLine();
+                    var data = ParseCsvLine(line, delimiter);
 
                     if (data == null)
                         continue;

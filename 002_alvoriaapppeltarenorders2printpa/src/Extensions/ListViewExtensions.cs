@@ -67,9 +67,9 @@ public static class ListViewExtensions{
                 continue;
 
             var value = prop.GetValue(item);
-            // Placed by DisplayIndex, so reordered columns receive the value shown under that
-            // header.
-            subItems[header.DisplayIndex] = value?.ToString() ?? "";
+            // Placed by column Index, which is where a sub-item shows, so reordered columns keep
+            // their values.
+            subItems[header.Index] = value?.ToString() ?? "";
         }
 
         // The item Tag holds the identifier so selection can be saved and restored across

@@ -25,8 +25,9 @@ public class ExcelLabelGenerator
     private const int STYLE_FONT_SIZE_START = 8;    // Base index for font sizes
     private static readonly Regex TemplatePattern = new(@"\{([^{}]+)\}", RegexOptions.Compiled);
     private static readonly Regex BoldPattern = new Regex(@"\*\*(.+?)\*\*", RegexOptions.Compiled);
-    private static readonly Regex ItalicPattern = new Regex(@"__(.+?)__", RegexOptions.Compiled);
-    private static readonly Regex UnderlinePattern = new Regex(@"_(.+?)_", RegexOptions.Compiled);
+    // Underscore markers count only outside a word, so values such as 2026_12_01 keep their underscores.
+    private static readonly Regex ItalicPattern = new Regex(@"(?<!\w)__(.+?)__(?!\w)", RegexOptions.Compiled);
+    private static readonly Regex UnderlinePattern = new Regex(@"(?<!\w)_(.+?)_(?!\w)", RegexOptions.Compiled);
     private static readonly Regex FontSizePattern = new Regex(@"\^\^(\d+)\^(.*?)\^\^", RegexOptions.Compiled);
 
     private readonly string _labelTemplate;
