@@ -49,11 +49,7 @@ namespace alvoria.app.peltaren.orders2printpack.Extensions{
             }
 
             while (!reader.EndOfStream){
-                var line = reader.ReadLine();
-                // While a quote is still open, the next line belongs to the same record, so a
-                // quoted field reads back with its line breaks.
-                while (line.Count(c => c == '\"') % 2 == 1 && !reader.EndOfStream)
-                    line += Environment.NewLine + reader.ReadLine();
+                var line = reader.ReadRecord();
                 var values = ParseCsvLine(line, delimiter);
 
                 // ParseCsvLine returns null for an empty line, so blank lines are skipped instead
@@ -123,7 +119,7 @@ namespace alvoria.app.peltaren.orders2printpack.Extensions{
 
         /// <summary>
         /// Splits one record on a delimiter of any length, honouring quoted fields and doubled quotes
-        /// inside them; Parse hands in a record whose quoted field spans lines already joined.
+        /// inside them; Parse hands in a record from ReadRecord, a quoted field's lines already joined.
         /// </summary>
         private static string[]? ParseCsvLine(string? line, string delimiter){
             if (string.IsNullOrEmpty(line))
@@ -248,6 +244,18 @@ namespace alvoria.app.peltaren.orders2printpack.Extensions{
     /// DataTable and dictionary helpers over an IFileSystem, quoting only when needed on output.
     /// </summary>
     public static class CsvUtils{
+        /// <summary>
+        /// Reads one record: while a quote is still open, the next line belongs to the same record,
+        /// so a quoted field reads back with its line breaks.
+        /// </summary>
+        internal static string? ReadRecord(this StreamReader reader)
+        {
+            var line = reader.ReadLine();
+            while (line.Count(c => c == '\"') % 2 == 1 && !reader.EndOfStream)
+                line += Environment.NewLine + reader.ReadLine();
+            return line;
+        }
+
         public static DataTable CsvToDataTable(this IFileSystem fs, string csvFile, string delimiter = ",", bool hasHeaderRow = true)
         {
             if (!fs.File.Exists(csvFile))
@@ -277,10 +285,7 @@ namespace alvoria.app.peltaren.orders2printpack.Extensions{
 
                 while (!sr.EndOfStream)
                 {
-                    var line = sr.ReadLine();
-                    while (line.Count(c => c == '\"') % 2 == 1 && !sr.EndOfStream)
-                        line += Environment.NewLine + sr.ReadLine();
-                    var data = ParseCsvLine(line, delimiter);
+                    var data = ParseCsvLine(sr.ReadRecord(), delimiter);
 
                     if (data == null)
                         continue;
@@ -406,10 +411,7 @@ namespace alvoria.app.peltaren.orders2printpack.Extensions{
 
                 while (!sr.EndOfStream)
                 {
-                    var line = sr.ReadLine();
-                    while (line.Count(c => c == '\"') % 2 == 1 && !sr.EndOfStream)
-                        line += Environment.NewLine + sr.ReadLine();
-                    var data = ParseCsvLine(line, delimiter);
+                    var data = ParseCsvLine(sr.ReadRecord(), delimiter);
 
                     if (data == null)
                         continue;
