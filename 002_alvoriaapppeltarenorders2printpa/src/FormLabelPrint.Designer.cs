@@ -21,7 +21,7 @@ namespace alvoria.app.peltaren.orders2printpack
 			this.butGenerate = new System.Windows.Forms.Button();
 			this.label1 = new System.Windows.Forms.Label();
 			this.tbCsvPath = new System.Windows.Forms.TextBox();
-			this.tbXslxPath = new System.Windows.Forms.TextBox();
+			this.tbXlsxPath = new System.Windows.Forms.TextBox();
 			this.label2 = new System.Windows.Forms.Label();
 			this.butConfig = new System.Windows.Forms.Button();
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
@@ -81,12 +81,12 @@ namespace alvoria.app.peltaren.orders2printpack
 			this.tbCsvPath.Size = new System.Drawing.Size(436, 23);
 			this.tbCsvPath.TabIndex = 4;
 			// 
-			// tbXslxPath
+			// tbXlsxPath
 			// 
-			this.tbXslxPath.Location = new System.Drawing.Point(14, 125);
-			this.tbXslxPath.Name = "tbXslxPath";
-			this.tbXslxPath.Size = new System.Drawing.Size(436, 23);
-			this.tbXslxPath.TabIndex = 6;
+			this.tbXlsxPath.Location = new System.Drawing.Point(14, 125);
+			this.tbXlsxPath.Name = "tbXlsxPath";
+			this.tbXlsxPath.Size = new System.Drawing.Size(436, 23);
+			this.tbXlsxPath.TabIndex = 6;
 			// 
 			// label2
 			// 
@@ -174,7 +174,7 @@ namespace alvoria.app.peltaren.orders2printpack
 			this.Controls.Add(this.butClose);
 			this.Controls.Add(this.groupBox1);
 			this.Controls.Add(this.butConfig);
-			this.Controls.Add(this.tbXslxPath);
+			this.Controls.Add(this.tbXlsxPath);
 			this.Controls.Add(this.label2);
 			this.Controls.Add(this.tbCsvPath);
 			this.Controls.Add(this.label1);
@@ -198,7 +198,7 @@ namespace alvoria.app.peltaren.orders2printpack
 		private System.Windows.Forms.Button butGenerate;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.TextBox tbCsvPath;
-		private System.Windows.Forms.TextBox tbXslxPath;
+		private System.Windows.Forms.TextBox tbXlsxPath;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.Button butConfig;
 		private System.Windows.Forms.GroupBox groupBox1;

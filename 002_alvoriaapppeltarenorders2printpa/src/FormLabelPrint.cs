@@ -49,7 +49,7 @@ namespace alvoria.app.peltaren.orders2printpack
 				if (this.dlgSaveXls.ShowDialog(this) == DialogResult.OK)
 				{
 					_xlsPath = this.dlgSaveXls.FileName;
-					this.tbXslxPath.Text = _xlsPath;
+					this.tbXlsxPath.Text = _xlsPath;
 				}
 			});
 		}

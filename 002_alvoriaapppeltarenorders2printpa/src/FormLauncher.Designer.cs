@@ -20,7 +20,7 @@ namespace alvoria.app.peltaren.orders2printpack
 			this.butFormBatch = new System.Windows.Forms.Button();
 			this.butProductEdit = new System.Windows.Forms.Button();
 			this.butResetCfg = new System.Windows.Forms.Button();
-			this.butLabalPrint = new System.Windows.Forms.Button();
+			this.butLabelPrint = new System.Windows.Forms.Button();
 			this.lVersion = new System.Windows.Forms.Label();
 			this.butEditCfg = new System.Windows.Forms.Button();
 			this.butDigitalDataSend = new System.Windows.Forms.Button();
@@ -68,15 +68,15 @@ namespace alvoria.app.peltaren.orders2printpack
 			this.butResetCfg.UseVisualStyleBackColor = true;
 			this.butResetCfg.Click += new System.EventHandler(this.butResetCfg_Click);
 			// 
-			// butLabalPrint
+			// butLabelPrint
 			// 
-			this.butLabalPrint.Location = new System.Drawing.Point(209, 109);
-			this.butLabalPrint.Name = "butLabalPrint";
-			this.butLabalPrint.Size = new System.Drawing.Size(253, 27);
-			this.butLabalPrint.TabIndex = 5;
-			this.butLabalPrint.Text = "Tisk štítků";
-			this.butLabalPrint.UseVisualStyleBackColor = true;
-			this.butLabalPrint.Click += new System.EventHandler(this.butLabalPrint_Click);
+			this.butLabelPrint.Location = new System.Drawing.Point(209, 109);
+			this.butLabelPrint.Name = "butLabelPrint";
+			this.butLabelPrint.Size = new System.Drawing.Size(253, 27);
+			this.butLabelPrint.TabIndex = 5;
+			this.butLabelPrint.Text = "Tisk štítků";
+			this.butLabelPrint.UseVisualStyleBackColor = true;
+			this.butLabelPrint.Click += new System.EventHandler(this.butLabelPrint_Click);
 			// 
 			// lVersion
 			// 
@@ -115,7 +115,7 @@ namespace alvoria.app.peltaren.orders2printpack
 			this.Controls.Add(this.butDigitalDataSend);
 			this.Controls.Add(this.butEditCfg);
 			this.Controls.Add(this.lVersion);
-			this.Controls.Add(this.butLabalPrint);
+			this.Controls.Add(this.butLabelPrint);
 			this.Controls.Add(this.butResetCfg);
 			this.Controls.Add(this.butProductEdit);
 			this.Controls.Add(this.butFormBatch);
@@ -137,7 +137,7 @@ namespace alvoria.app.peltaren.orders2printpack
 		private System.Windows.Forms.Button butFormBatch;
 		private System.Windows.Forms.Button butProductEdit;
 		private System.Windows.Forms.Button butResetCfg;
-		private System.Windows.Forms.Button butLabalPrint;
+		private System.Windows.Forms.Button butLabelPrint;
 		private System.Windows.Forms.Label lVersion;
 		private System.Windows.Forms.Button butEditCfg;
 		private System.Windows.Forms.Button butDigitalDataSend;

@@ -41,7 +41,7 @@ namespace alvoria.app.peltaren.orders2printpack
 			MessageBox.Show("Konfigurace nastavena do výchozího nastavení.", "Reset konfigurace", MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
 
-		private void butLabalPrint_Click(object sender, EventArgs e)
+		private void butLabelPrint_Click(object sender, EventArgs e)
 		{
 			FormLabelPrint frm = new FormLabelPrint();
 			frm.Show(this);

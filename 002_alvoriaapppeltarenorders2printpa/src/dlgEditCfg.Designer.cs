@@ -24,7 +24,7 @@ namespace alvoria.app.peltaren.orders2printpack
             label3 = new System.Windows.Forms.Label();
             label4 = new System.Windows.Forms.Label();
             tbOrderNo = new System.Windows.Forms.TextBox();
-            tbProuductCat = new System.Windows.Forms.TextBox();
+            tbProductCat = new System.Windows.Forms.TextBox();
             label5 = new System.Windows.Forms.Label();
             tbUri = new System.Windows.Forms.TextBox();
             label6 = new System.Windows.Forms.Label();
@@ -131,12 +131,12 @@ namespace alvoria.app.peltaren.orders2printpack
             tbOrderNo.Size = new System.Drawing.Size(100, 23);
             tbOrderNo.TabIndex = 10;
             // 
-            // tbProuductCat
+            // tbProductCat
             // 
-            tbProuductCat.Location = new System.Drawing.Point(126, 228);
-            tbProuductCat.Name = "tbProuductCat";
-            tbProuductCat.Size = new System.Drawing.Size(100, 23);
-            tbProuductCat.TabIndex = 12;
+            tbProductCat.Location = new System.Drawing.Point(126, 228);
+            tbProductCat.Name = "tbProductCat";
+            tbProductCat.Size = new System.Drawing.Size(100, 23);
+            tbProductCat.TabIndex = 12;
             // 
             // label5
             // 
@@ -353,7 +353,7 @@ namespace alvoria.app.peltaren.orders2printpack
             Controls.Add(label7);
             Controls.Add(tbUri);
             Controls.Add(label6);
-            Controls.Add(tbProuductCat);
+            Controls.Add(tbProductCat);
             Controls.Add(label5);
             Controls.Add(tbOrderNo);
             Controls.Add(label4);
@@ -382,7 +382,7 @@ namespace alvoria.app.peltaren.orders2printpack
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.TextBox tbOrderNo;
-        private System.Windows.Forms.TextBox tbProuductCat;
+        private System.Windows.Forms.TextBox tbProductCat;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.TextBox tbUri;
         private System.Windows.Forms.Label label6;

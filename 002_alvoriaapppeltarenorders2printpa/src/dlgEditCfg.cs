@@ -33,7 +33,7 @@ namespace alvoria.app.peltaren.orders2printpack
             AppSettings.Default.PredefinedVariants = tbVariants.Text;
             AppSettings.Default.PredefinedCategories = tbCategories.Text;
             AppSettings.Default.MapColOrderNo = tbOrderNo.Text;
-            AppSettings.Default.MapColProductCat = tbProuductCat.Text;
+            AppSettings.Default.MapColProductCat = tbProductCat.Text;
             AppSettings.Default.MapColUri = tbUri.Text;
             AppSettings.Default.MapColQuantity = tbQuantity.Text;
             AppSettings.Default.MapColProductFormat = tbProductFormat.Text;
@@ -66,7 +66,7 @@ namespace alvoria.app.peltaren.orders2printpack
             tbVariants.Text = AppSettings.Default.PredefinedVariants;
             tbCategories.Text = AppSettings.Default.PredefinedCategories;
             tbOrderNo.Text = AppSettings.Default.MapColOrderNo;
-            tbProuductCat.Text = AppSettings.Default.MapColProductCat;
+            tbProductCat.Text = AppSettings.Default.MapColProductCat;
             tbUri.Text = AppSettings.Default.MapColUri;
             tbQuantity.Text = AppSettings.Default.MapColQuantity;
             tbProductFormat.Text = AppSettings.Default.MapColProductFormat;

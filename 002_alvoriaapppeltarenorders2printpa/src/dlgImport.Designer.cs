@@ -157,7 +157,7 @@ namespace alvoria.app.peltaren.orders2printpack
             butCancel.TabIndex = 12;
             butCancel.Text = "Zrušit";
             butCancel.UseVisualStyleBackColor = true;
-            butCancel.Click += button2_Click;
+            butCancel.Click += butCancel_Click;
             // 
             // label6
             // 

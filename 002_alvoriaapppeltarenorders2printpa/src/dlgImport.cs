@@ -36,7 +36,7 @@ namespace alvoria.app.peltaren.orders2printpack
             AppSettings.Default.Save();
             Close();
         }
-        private void button2_Click(object sender, EventArgs e)
+        private void butCancel_Click(object sender, EventArgs e)
         {
             DialogResult = DialogResult.Cancel;
             Close();

@@ -35,7 +35,7 @@ namespace alvoria.app.peltaren.orders2printpack
             tbProtocolFile = new TextBox();
             label3 = new Label();
             butOpenProt = new Button();
-            dtExternaOrderDate = new DateTimePicker();
+            dtExternalOrderDate = new DateTimePicker();
             dlgSave = new SaveFileDialog();
             SuspendLayout();
             // 
@@ -111,13 +111,13 @@ namespace alvoria.app.peltaren.orders2printpack
             butOpenProt.UseVisualStyleBackColor = true;
             butOpenProt.Click += butOpenProt_Click;
             // 
-            // dtExternaOrderDate
+            // dtExternalOrderDate
             // 
-            dtExternaOrderDate.Format = DateTimePickerFormat.Short;
-            dtExternaOrderDate.Location = new Point(18, 93);
-            dtExternaOrderDate.Name = "dtExternaOrderDate";
-            dtExternaOrderDate.Size = new Size(569, 27);
-            dtExternaOrderDate.TabIndex = 9;
+            dtExternalOrderDate.Format = DateTimePickerFormat.Short;
+            dtExternalOrderDate.Location = new Point(18, 93);
+            dtExternalOrderDate.Name = "dtExternalOrderDate";
+            dtExternalOrderDate.Size = new Size(569, 27);
+            dtExternalOrderDate.TabIndex = 9;
             // 
             // dlgSave
             // 
@@ -131,7 +131,7 @@ namespace alvoria.app.peltaren.orders2printpack
             AutoScaleDimensions = new SizeF(8F, 20F);
             AutoScaleMode = AutoScaleMode.None;
             ClientSize = new Size(606, 327);
-            Controls.Add(dtExternaOrderDate);
+            Controls.Add(dtExternalOrderDate);
             Controls.Add(butOpenProt);
             Controls.Add(tbProtocolFile);
             Controls.Add(label3);
@@ -160,7 +160,7 @@ namespace alvoria.app.peltaren.orders2printpack
         private System.Windows.Forms.TextBox tbProtocolFile;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Button butOpenProt;
-        private System.Windows.Forms.DateTimePicker dtExternaOrderDate;
+        private System.Windows.Forms.DateTimePicker dtExternalOrderDate;
         private System.Windows.Forms.SaveFileDialog dlgSave;
     }
 }

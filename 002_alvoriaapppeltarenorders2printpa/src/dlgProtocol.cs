@@ -19,7 +19,7 @@ public partial class dlgProtocol : Form
 
     public DateTime ExternalOrderDate
     {
-        get { return dtExternaOrderDate.Value; }
+        get { return dtExternalOrderDate.Value; }
     }
 
     public dlgProtocol()
