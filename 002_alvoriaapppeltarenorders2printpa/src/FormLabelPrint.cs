@@ -101,7 +101,7 @@ namespace alvoria.app.peltaren.orders2printpack
 
 		internal DataTable ProcessData(DataTable data)
 		{
-			// Aggregace dat dat pro štítek na jeden záznam
+			// Aggregace dat pro štítek na jeden záznam
 
 			data = this.AggregateData(data);
 
@@ -144,15 +144,14 @@ namespace alvoria.app.peltaren.orders2printpack
 				else
 				{
 					// Append data to existing record
-					existingRows[0][column] = existingRows.FirstOrDefault()?[column] + value
+					existingRows[0][column] = existingRows[0][column] + value
 						.Replace("{prod_var_type}", row["prod_var_type"].ToString())
 						.Replace("{qty}", row["qty"].ToString())
 						.Replace("{cr}", "\n");
 				}
 			}
 
-			data = result;
-			return data;
+			return result;
 		}
 
 		private static string EscapeFilterValue(object value)
@@ -193,7 +192,7 @@ namespace alvoria.app.peltaren.orders2printpack
 					Email = group.Key.Email,
 					ProdCat = group.Key.ProdCat,
 					ProdVarType = group.Key.ProdVarType,
-					TotalQty = group.Sum(row => int.Parse(row.Field<string>("qty"))).ToString()
+					TotalQty = group.Sum(row => int.Parse(row.Field<string>("qty")))
 				})
 				.OrderBy(x => x.OrderNo)
 				.ThenBy(x => x.ProdCat)
@@ -207,7 +206,7 @@ namespace alvoria.app.peltaren.orders2printpack
 					group.Email,
 					group.ProdCat,
 					group.ProdVarType,
-					int.Parse(group.TotalQty)
+					group.TotalQty
 				);
 			}
 

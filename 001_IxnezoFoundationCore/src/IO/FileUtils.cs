@@ -123,8 +123,7 @@ namespace Ixnezo.Foundation.Core.IO
 
         private static char GetDirSepChar (IFileSystem fileSystemAbstraction)
         {
-            var sepChar = fileSystemAbstraction.Path.DirectorySeparatorChar;
-            return sepChar;
+            return fileSystemAbstraction.Path.DirectorySeparatorChar;
         }
 
     }

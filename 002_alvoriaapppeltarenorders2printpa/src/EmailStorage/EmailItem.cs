@@ -38,8 +38,7 @@ public class EmailItem : IIdentifierGetter
                 return [];
 
             // Only the top folder is searched; the file system is queried anew on each access.
-            var files = _fileSystem.Directory.GetFiles(DirectoryPath, "*.jpg");
-            return files;
+            return _fileSystem.Directory.GetFiles(DirectoryPath, "*.jpg");
         }
     }
 

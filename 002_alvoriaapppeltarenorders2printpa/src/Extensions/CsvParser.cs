@@ -97,7 +97,7 @@ namespace alvoria.app.peltaren.orders2printpack.Extensions{
             {
                 // Every header and value is quoted, so an empty field is written as two quote
                 // characters.
-                var headerLine = string.Join(delimiter, properties.Select(p => QuoteField(p?.GetCustomAttribute<CsvColumnAttribute>()?.Name)));
+                var headerLine = string.Join(delimiter, properties.Select(p => QuoteField(p.GetCustomAttribute<CsvColumnAttribute>()?.Name)));
                 writer.WriteLine(headerLine);
             }
 

@@ -167,7 +167,7 @@ public class ExcelLabelGenerator
 
                 // Every label uses cell format 1 (border, normal font). The markup inside the text
                 // is applied per run, not through the cell style.
-                var cell = CreateCell(cellRef, rowIndex, cellValue, 1);
+                var cell = CreateCell(cellRef, rowIndex, cellValue, STYLE_BORDER);
                 rowElement.Append(cell);
             }
 
@@ -506,7 +506,7 @@ public class ExcelLabelGenerator
             NumberFormatId = 0,
             FontId = 0, // Normal font
             FillId = 0,
-            BorderId = 1, // With border
+            BorderId = BORDER_STYLE_ID, // With border
             FormatId = 0,
             ApplyBorder = true,
             ApplyAlignment = true
@@ -517,7 +517,7 @@ public class ExcelLabelGenerator
             Vertical = VerticalAlignmentValues.Center,
             Horizontal = HorizontalAlignmentValues.Left,
             WrapText = true,
-            Indent = (uint)1,
+            Indent = 1,
             JustifyLastLine = false,
         });
 
@@ -590,7 +590,7 @@ public class ExcelLabelGenerator
             NumberFormatId = 0,
             FontId = 1, // Bold font
             FillId = 0,
-            BorderId = 1, // With border
+            BorderId = BORDER_STYLE_ID, // With border
             FormatId = 0,
             ApplyFont = true,
             ApplyBorder = true,
@@ -612,7 +612,7 @@ public class ExcelLabelGenerator
             NumberFormatId = 0,
             FontId = 2, // Italic font
             FillId = 0,
-            BorderId = 1, // With border
+            BorderId = BORDER_STYLE_ID, // With border
             FormatId = 0,
             ApplyFont = true,
             ApplyBorder = true,
@@ -634,7 +634,7 @@ public class ExcelLabelGenerator
             NumberFormatId = 0,
             FontId = 3, // Underline font
             FillId = 0,
-            BorderId = 1, // With border
+            BorderId = BORDER_STYLE_ID, // With border
             FormatId = 0,
             ApplyFont = true,
             ApplyBorder = true,
@@ -696,7 +696,7 @@ public class ExcelLabelGenerator
                 NumberFormatId = 0,
                 FontId = (uint)fontIndex,
                 FillId = 0,
-                BorderId = 1,
+                BorderId = BORDER_STYLE_ID,
                 FormatId = 0,
                 ApplyFont = true,
                 ApplyBorder = true,
