@@ -119,9 +119,10 @@ namespace alvoria.app.peltaren.orders2printpack.Extensions{
 
         /// <summary>
         /// Splits one record on a delimiter of any length, honouring quoted fields and doubled quotes
-        /// inside them; Parse hands in a record from ReadRecord, a quoted field's lines already joined.
+        /// inside them; Parse and CsvUtils hand in a record from ReadRecord, a quoted field's lines
+        /// already joined.
         /// </summary>
-        private static string[]? ParseCsvLine(string? line, string delimiter){
+        internal static string[]? ParseCsvLine(string? line, string delimiter){
             if (string.IsNullOrEmpty(line))
                 return null;
 
@@ -272,7 +273,7 @@ namespace alvoria.app.peltaren.orders2printpack.Extensions{
                 if (hasHeaderRow) {
                     // An empty header line returns a table with no columns and reads no further
                     // rows.
-                    columns = ParseCsvLine(sr.ReadLine(), delimiter);
+                    columns = CsvParser.ParseCsvLine(sr.ReadLine(), delimiter);
 
                     if (columns == null)
                         return dataTable;
@@ -285,7 +286,7 @@ namespace alvoria.app.peltaren.orders2printpack.Extensions{
 
                 while (!sr.EndOfStream)
                 {
-                    var data = ParseCsvLine(sr.ReadRecord(), delimiter);
+                    var data = CsvParser.ParseCsvLine(sr.ReadRecord(), delimiter);
 
                     if (data == null)
                         continue;
@@ -313,62 +314,6 @@ namespace alvoria.app.peltaren.orders2printpack.Extensions{
 
                 return dataTable;
             }
-        }
-
-        private static string[]? ParseCsvLine(string? line, string delimiter)
-        {
-            if (string.IsNullOrEmpty(line))
-                return null;
-
-            var values = new List<string>();
-            var currentValue = new StringBuilder();
-            var inQuotes = false;
-
-            for (var i = 0; i < line.Length; i++)
-            {
-                if (inQuotes)
-                {
-                    if (line[i] == '\"')
-                    {
-                        if (i + 1 == line.Length || line[i + 1] != '\"')
-                        {
-                            inQuotes = false;
-                            continue;
-                        }
-                    }
-
-                    if (line[i] == '\"' && (i + 1 < line.Length && line[i + 1] == '\"'))
-                    {
-                        currentValue.Append('\"');
-                        i++;
-                    }
-                    else
-                    {
-                        currentValue.Append(line[i]);
-                    }
-                    continue;
-                }
-
-                switch (line[i])
-                {
-                    case '\"':
-                        inQuotes = true;
-                        break;
-                    case var _ when line[i..].StartsWith(delimiter): // Found unquoted delimiter
-                        values.Add(currentValue.ToString().Trim());
-                        currentValue.Clear();
-                        i += delimiter.Length - 1; // Skip the rest of the delimiter
-                        break;
-                    default:
-                        currentValue.Append(line[i]);
-                        break;
-                }
-            }
-
-            // Add last field
-            values.Add(currentValue.ToString().Trim());
-
-            return values.ToArray();
         }
 
         public static void DataTableToCsv(IFileSystem fs, DataTable dataTable, string filePath, string delimiter = ",", Func<string, string>? processColumnCallback = null)
@@ -404,14 +349,14 @@ namespace alvoria.app.peltaren.orders2printpack.Extensions{
 
             using (var sr = fs.File.OpenText(csvFile))
             {
-                var columns = ParseCsvLine(sr.ReadLine(), delimiter);
+                var columns = CsvParser.ParseCsvLine(sr.ReadLine(), delimiter);
 
                 if (columns == null)
                     return result;
 
                 while (!sr.EndOfStream)
                 {
-                    var data = ParseCsvLine(sr.ReadRecord(), delimiter);
+                    var data = CsvParser.ParseCsvLine(sr.ReadRecord(), delimiter);
 
                     if (data == null)
                         continue;
